@@ -1567,7 +1567,7 @@ namespace L2J_Donation_Manager
         {
             if (Operators.ConditionalCompareObjectEqual(DbManager.GetState(), true, false))
             {
-                DbManager.ReturnDataToList(Conversions.ToString(Scripts.GetAllCharacters()), ListBox1);
+                DbManager.ReturnDataToList(Scripts.GetAllCharacters(), ListBox1);
             }
             else
             {
@@ -1578,7 +1578,7 @@ namespace L2J_Donation_Manager
         private void ListBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             activeChar.Text = Conversions.ToString(ListBox1.SelectedItem);
-            Characterid.Text = Conversions.ToString(DbManager.ReturnDataToString(Conversions.ToString(Scripts.GetCharID(activeChar.Text))));
+            Characterid.Text = DbManager.ReturnDataToString(Scripts.GetCharID(activeChar.Text));
         }
 
         private void Timer1_Tick(object sender, EventArgs e)
@@ -1614,7 +1614,7 @@ namespace L2J_Donation_Manager
 
         private void ListBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            itemid.Text = Conversions.ToString(DbManager.ReturnDataToString(Conversions.ToString(Scripts.GetItemId(Conversions.ToString(ListBox2.SelectedItem)))));
+            itemid.Text = DbManager.ReturnDataToString(Scripts.GetItemId(Conversions.ToString(ListBox2.SelectedItem)));
             System.Threading.Thread.Sleep(10);
         }
 
@@ -1622,7 +1622,7 @@ namespace L2J_Donation_Manager
         {
             if (Operators.ConditionalCompareObjectEqual(DbManager.GetState(), true, false))
             {
-                DbManager.ReturnDataToList(Conversions.ToString(Scripts.GetAllItems()), ListBox2);
+                DbManager.ReturnDataToList(Scripts.GetAllItems(), ListBox2);
             }
             else
             {
@@ -1640,7 +1640,7 @@ namespace L2J_Donation_Manager
                 }
                 else
                 {
-                    DbManager.Exec_Query(Conversions.ToString(Scripts.InsertItemToPlayer(Characterid.Text, itemid.Text, itemcount.Text)));
+                    DbManager.Exec_Query(Scripts.InsertItemToPlayer(Characterid.Text, itemid.Text, itemcount.Text));
                 }
             }
             else
@@ -1665,7 +1665,7 @@ namespace L2J_Donation_Manager
         {
             if (Operators.ConditionalCompareObjectEqual(DbManager.GetState(), true, false))
             {
-                DbManager.ReturnDataToList(Conversions.ToString(Scripts.GetAllSkills()), ListBox3);
+                DbManager.ReturnDataToList(Scripts.GetAllSkills(), ListBox3);
             }
             else
             {
@@ -1675,7 +1675,7 @@ namespace L2J_Donation_Manager
 
         private void ListBox3_SelectedIndexChanged(object sender, EventArgs e)
         {
-            skillid.Text = Conversions.ToString(DbManager.ReturnDataToString(Conversions.ToString(Scripts.GetSkillId(Conversions.ToString(ListBox3.SelectedItem)))));
+            skillid.Text = DbManager.ReturnDataToString(Scripts.GetSkillId(Conversions.ToString(ListBox3.SelectedItem)));
             System.Threading.Thread.Sleep(10);
         }
 
@@ -1710,7 +1710,7 @@ namespace L2J_Donation_Manager
                 }
                 else
                 {
-                    DbManager.Exec_Query(Conversions.ToString(Scripts.GiveSkillToPlayer(Characterid.Text, skillid.Text, skill_level.Text)));
+                    DbManager.Exec_Query(Scripts.GiveSkillToPlayer(Characterid.Text, skillid.Text, skill_level.Text));
                 }
             }
             else
@@ -1746,7 +1746,7 @@ namespace L2J_Donation_Manager
                 }
                 else
                 {
-                    DbManager.Exec_Query(Conversions.ToString(Scripts.BanChar(TextBox1.Text)));
+                    DbManager.Exec_Query(Scripts.BanChar(TextBox1.Text));
                 }
             }
             else
@@ -1765,7 +1765,7 @@ namespace L2J_Donation_Manager
                 }
                 else
                 {
-                    DbManager.Exec_Query(Conversions.ToString(Scripts.UnBanChar(TextBox1.Text)));
+                    DbManager.Exec_Query(Scripts.UnBanChar(TextBox1.Text));
                 }
             }
             else
