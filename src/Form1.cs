@@ -1565,7 +1565,7 @@ namespace L2J_Donation_Manager
 
         private void Button3_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(DbManager.GetState(), true, false))
+            if (DbManager.GetState())
             {
                 DbManager.ReturnDataToList(Scripts.GetAllCharacters(), ListBox1);
             }
@@ -1583,12 +1583,12 @@ namespace L2J_Donation_Manager
 
         private void Timer1_Tick(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(DbManager.GetState(), false, false))
+            if (!DbManager.GetState())
             {
                 connstatus.Text = "Unavailable";
                 connstatus.ForeColor = Color.Red;
             }
-            else if (Operators.ConditionalCompareObjectEqual(DbManager.GetState(), true, false))
+            else if (DbManager.GetState())
             {
                 connstatus.Text = "Available";
                 connstatus.ForeColor = Color.Green;
@@ -1602,11 +1602,11 @@ namespace L2J_Donation_Manager
 
         private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "Adena", false))
+            if (Equals(ComboBox1.SelectedItem, "Adena"))
             {
                 itemid.Text = "57";
             }
-            else if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "Ancient adena", false))
+            else if (Equals(ComboBox1.SelectedItem, "Ancient adena"))
             {
                 itemid.Text = "5575";
             }
@@ -1620,7 +1620,7 @@ namespace L2J_Donation_Manager
 
         private void Button5_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(DbManager.GetState(), true, false))
+            if (DbManager.GetState())
             {
                 DbManager.ReturnDataToList(Scripts.GetAllItems(), ListBox2);
             }
@@ -1632,9 +1632,9 @@ namespace L2J_Donation_Manager
 
         private void Button4_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(DbManager.GetState(), true, false))
+            if (DbManager.GetState())
             {
-                if (Operators.CompareString(activeChar.Text, null, false) == 0)
+                if (string.IsNullOrEmpty(activeChar.Text))
                 {
                     Interaction.MsgBox("Please select a character to give the items.", MsgBoxStyle.OkOnly);
                 }
@@ -1663,7 +1663,7 @@ namespace L2J_Donation_Manager
 
         private void Button6_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(DbManager.GetState(), true, false))
+            if (DbManager.GetState())
             {
                 DbManager.ReturnDataToList(Scripts.GetAllSkills(), ListBox3);
             }
@@ -1693,7 +1693,7 @@ namespace L2J_Donation_Manager
 
         private void ComboBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(ComboBox2.Text, "Super haste", false) == 0)
+            if (ComboBox2.Text == "Super haste")
             {
                 skillid.Text = "7029";
                 skill_level.Text = "4";
@@ -1702,9 +1702,9 @@ namespace L2J_Donation_Manager
 
         private void Button7_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(DbManager.GetState(), true, false))
+            if (DbManager.GetState())
             {
-                if (Operators.CompareString(activeChar.Text, null, false) == 0)
+                if (string.IsNullOrEmpty(activeChar.Text))
                 {
                     Interaction.MsgBox("Please select a character to give the skills.", MsgBoxStyle.OkOnly);
                 }
@@ -1738,9 +1738,9 @@ namespace L2J_Donation_Manager
 
         private void Button8_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(DbManager.GetState(), true, false))
+            if (DbManager.GetState())
             {
-                if (Operators.CompareString(TextBox1.Text, null, false) == 0)
+                if (string.IsNullOrEmpty(TextBox1.Text))
                 {
                     Interaction.MsgBox("Please select a character to apply the actions to.", MsgBoxStyle.OkOnly);
                 }
@@ -1757,9 +1757,9 @@ namespace L2J_Donation_Manager
 
         private void Button9_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(DbManager.GetState(), true, false))
+            if (DbManager.GetState())
             {
-                if (Operators.CompareString(TextBox1.Text, null, false) == 0)
+                if (string.IsNullOrEmpty(TextBox1.Text))
                 {
                     Interaction.MsgBox("Please select a character to apply the actions to.", MsgBoxStyle.OkOnly);
                 }
